@@ -16,8 +16,7 @@ namespace NorroLia
 		{
 			// Each branch tests this.index once and the first match wins, so only one edition's
 			// values are ever written per call.
-			bool flag = this.index == 0;
-			if (flag)
+			if (this.index == 0)
 			{
 				companyName = "VALLATRA";
 				appName = "Alsavia OST Recovery";
@@ -31,8 +30,7 @@ namespace NorroLia
 			}
 			else
 			{
-				flag = this.index == 1;
-				if (flag)
+				if (this.index == 1)
 				{
 					companyName = "VALLATRA";
 					appName = "Alsavia PRF Recovery";
@@ -46,8 +44,7 @@ namespace NorroLia
 				}
 				else
 				{
-					flag = this.index == 2;
-					if (flag)
+					if (this.index == 2)
 					{
 						// Indexes 2 to 6 share this company name and support link and differ only
 						// in app name and buy link.
@@ -60,8 +57,7 @@ namespace NorroLia
 					}
 					else
 					{
-						flag = this.index == 3;
-						if (flag)
+						if (this.index == 3)
 						{
 							companyName = "BRIGHTLEAF SOFTWARE";
 							appName = "Thunderbird To Outlook Converter";
@@ -72,8 +68,7 @@ namespace NorroLia
 						}
 						else
 						{
-							flag = this.index == 4;
-							if (flag)
+							if (this.index == 4)
 							{
 								companyName = "BRIGHTLEAF SOFTWARE";
 								appName = "Thunderbird To Lotus Notes Converter";
@@ -84,8 +79,7 @@ namespace NorroLia
 							}
 							else
 							{
-								flag = this.index == 5;
-								if (flag)
+								if (this.index == 5)
 								{
 									companyName = "BRIGHTLEAF SOFTWARE";
 									appName = "Thunderbird To Live Exchange Converter";
@@ -96,8 +90,7 @@ namespace NorroLia
 								}
 								else
 								{
-									flag = this.index == 6;
-									if (flag)
+									if (this.index == 6)
 									{
 										companyName = "BRIGHTLEAF SOFTWARE";
 										appName = "Zimbra To Lotus Notes Converter";
